@@ -1,6 +1,5 @@
 using System.Drawing.Printing;
 using System.ComponentModel;
-using ObviZo.Framework.Reflection;
 using CrystalDecisions.CrystalReports.Engine;
 
 

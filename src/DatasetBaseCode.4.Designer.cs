@@ -17,9 +17,7 @@ namespace ObviZo.BaseCode {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class BSExpanseitemRow : global::System.Data.DataRow {
-            private BSExpanseitemDataTable tableBSExpanseitem;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string FCalEvent {

@@ -5,22 +5,13 @@ namespace ObviZo.BaseCode {
     /// <summary>
     ///表示类型化数据集。
     ///</summary>
-    [Serializable()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.ComponentModel.ToolboxItem(true)]
-    [System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [System.Xml.Serialization.XmlRootAttribute("DatasetBaseCode")]
-    [System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DatasetBaseCode : global::System.Data.DataSet {
 
         /// <summary>
         ///表示“CodeEntpType”表中的一个类型化的 DataRow。
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class CodeEntpTypeRow : global::System.Data.DataRow {
             
-            private CodeEntpTypeDataTable tableCodeEntpType;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ForeignName {

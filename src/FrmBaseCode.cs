@@ -264,6 +264,40 @@ namespace ObviZo.BaseCode
 			enCodeIOType.CanNew = true;
 			tnSysSet.Nodes.Add (enCodeIOType);
 			#endregion
+			#region 账册明细
+			enCodeIOType = new TreeNodeBaseCode("账册明细", 0, 1);
+			enCodeIOType.Table = "MrOrgGoods";
+			enCodeIOType.SearchColumns.Add(new SearchColumn("FImgNo", "电子账册项号", true));
+			enCodeIOType.SearchColumns.Add(new SearchColumn("FCodeTs", "商品编码", false));
+			enCodeIOType.SearchColumns.Add(new SearchColumn("FGName", "商品名称", false));
+			enCodeIOType.EditDlgType = typeof(DlgMrOrgGoods);
+			enCodeIOType.CanDelete = true;
+			enCodeIOType.CanModify = true;
+			enCodeIOType.CanNew = true;
+			tnSysSet.Nodes.Add (enCodeIOType);
+			#endregion
+			#region 计费项目
+			enCodeIOType = new TreeNodeBaseCode("计费项目", 0, 1);
+			enCodeIOType.Table = "BSExpanseitem";
+			enCodeIOType.SearchColumns.Add(new SearchColumn("FExpanseitem", "费用代码", true));
+			enCodeIOType.SearchColumns.Add(new SearchColumn("FExpanseitemName", "费用名称", false));
+			enCodeIOType.EditDlgType = typeof(DlgBSExpenseitem);
+			enCodeIOType.CanDelete = true;
+			enCodeIOType.CanModify = true;
+			enCodeIOType.CanNew = true;
+			tnSysSet.Nodes.Add (enCodeIOType);
+			#endregion
+			#region 计费基数
+			enCodeIOType = new TreeNodeBaseCode("计费基数", 0, 1);
+			enCodeIOType.Table = "BScalculateType";
+			enCodeIOType.SearchColumns.Add(new SearchColumn("FCalCode", "代码", true));
+			enCodeIOType.SearchColumns.Add(new SearchColumn("FCalName", "名称", false));
+			enCodeIOType.EditDlgType = typeof(DlgBScalculateType);
+			enCodeIOType.CanDelete = true;
+			enCodeIOType.CanModify = true;
+			enCodeIOType.CanNew = true;
+			tnSysSet.Nodes.Add (enCodeIOType);
+			#endregion
 
 			//海关参数
 			#region 监管证件
