@@ -7,6 +7,12 @@ namespace ObviZo.BaseCode
 {
     public partial class UserCtlDataListBaseCode : UserCtlDataListBaseCodeBase
     {
+        public UserCtlDataListBaseCode()
+        {
+            InitializeComponent();
+            DataList = new DataListBaseCode();
+        }
+
         /// <summary>
         /// This part of the partial class only declares private fields. Every part of
         /// UserCtlDataListBaseCode can use them, but UserCtlDataListBaseCodeBase and any subclass
