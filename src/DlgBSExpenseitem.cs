@@ -9,7 +9,6 @@ using ObviZo.Framework.Tools;
 using ObviZo.Framework.Forms;
 using ObviZo.Framework.ExControl;
 using ObviZo.Framework.Data;
-using ObviZo.Framework.Report;
 using ObviZo.SysAdmin.Public;
 
 namespace ObviZo.BaseCode

@@ -7,13 +7,9 @@ using System.Data.OleDb;
 using System.Globalization;
 
 using ObviZo.Public;
-using ObviZo.Framework.Util;
 using ObviZo.Framework.Forms;
 using ObviZo.Framework.InputBase;
-using ObviZo.Framework.InputMemory;
-using ObviZo.Framework.BaseForm;
 using ObviZo.Framework.BaseCode;
-using ObviZo.Framework.ExceptionBase;
 using ObviZo.Framework.ExControl;
 using ObviZo.SysAdmin.Public;
 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using ObviZo.Public;
 using ObviZo.SysAdmin.Public;
-using ObviZo.Framework.Sys;
 using ObviZo.Framework.ExControl;
 using ObviZo.Framework.Tools;
 using ObviZo.Framework.Forms;

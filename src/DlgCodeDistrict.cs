@@ -331,7 +331,7 @@ namespace ObviZo.BaseCode {
                         return;
                     if(e.ProposedValue.ToString().Trim()=="")
                         return;
-                    if(((DataEntityBaseCode)this.DataEntity).VerifyBaseCodeValue("CodeDistType","FDistrictCode",e.ProposedValue.ToString())) {
+                    if(((DataEntityBaseCode)this.DataEntity).VerifyBaseCodeValue("CodeDistrict","FDistrictCode",e.ProposedValue.ToString())) {
                         Prompts.PromptMessage("该代码已存在！");
                         // A duplicate code cancels the row edit. RefreshDataBindings then pulls
                         // the restored value back into the text box before focus returns to it.

@@ -15,7 +15,6 @@ namespace ObviZo.BaseCode
 
 	using ObviZo.Public.BaseCodeHelper;
 
-	using ObviZo.Public.StartInfoManager;
 
 	public class DlgCodeTradeToIOType : ObviZo.Framework.BaseCode.DlgEditBaseCodeBase
 	{

@@ -5,7 +5,6 @@ namespace ObviZo.BaseCode
 	using System.Drawing;
 	using System.ComponentModel;
 	using ObviZo.Framework.InputBase;
-	using ObviZo.Framework.Base;
 	using ObviZo.Framework.BaseCode;
     using ObviZo.Framework.Forms;
     using ObviZo.SysAdmin.Public;

@@ -9,7 +9,6 @@ using ObviZo.Framework.Data;
 using ObviZo.Framework.Forms;
 using ObviZo.Framework.BaseCode;
 using ObviZo.Framework.ExControl;
-using ObviZo.Framework.DataFilter;
 using ObviZo.Framework.InputBase;
 using ObviZo.SysAdmin.Public;
 using ObviZo.Public.BaseCodeHelper;

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using ObviZo.Framework;
 using ObviZo.Framework.BaseCode;
-using ObviZo.Framework.Public;
 using ObviZo.Framework.ExControl;
 
 namespace ObviZo.BaseCode

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using ObviZo.Framework.ExControl;
-using ObviZo.Framework.DataControl;
 using ObviZo.Public;
 using ObviZo.Framework.Data;
 using ObviZo.Framework.InputBase;

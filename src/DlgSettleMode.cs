@@ -6,10 +6,7 @@ using System.Windows.Forms;
 
 using ObviZo.Public;
 using  ObviZo.Framework;
-using  ObviZo.Framework.BusinessLogic;
 using  ObviZo.Framework.BaseCode;
-using ObviZo.Framework.DataSet;
-using ObviZo.Framework.SparseData;
 using ObviZo.Framework.ExControl;
 using ObviZo.Framework.Forms;
 using ObviZo.Framework.InputBase;
