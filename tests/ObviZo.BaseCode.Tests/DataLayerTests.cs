@@ -9,45 +9,14 @@ using ObviZo.Framework.Data;
 using ObviZo.Stubs.SqlServer;
 using Xunit;
 
-// DataBase.ConnectionString is static and each class fixture starts its own stand-in, so test classes run one at a time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace ObviZo.BaseCode.Tests
 {
-	/// <summary>The SQL Server stand-in over a new database made from db/schema.sql, started once for the class.</summary>
-	public class DatabaseFixture : IDisposable
-	{
-		private readonly string dbFile = Path.Combine(Path.GetTempPath(), "basecode-" + Guid.NewGuid().ToString("N") + ".db");
-		private readonly SqlServerStandIn server;
-
-		public DatabaseFixture()
-		{
-			server = new SqlServerStandIn(dbFile, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "schema.sql"), 0);
-			DataBase.ConnectionString = server.ConnectionString;
-		}
-
-		public void Dispose()
-		{
-			server.Dispose();
-			File.Delete(dbFile);
-		}
-	}
 
 	/// <summary>DataListBaseCode and DataEntityBaseCode (jobs 41 and 43) on the stand-in.</summary>
 	public class DataLayerTests : IClassFixture<DatabaseFixture>
 	{
 		private readonly DataEntityBaseCode entity = new DataEntityBaseCode();
 
-		private static object Exec(string sql, params object[] values)
-		{
-			using (SqlConnection connection = DataBase.OpenConnection())
-			using (SqlCommand command = new SqlCommand(sql, connection))
-			{
-				for (int i = 0; i < values.Length; i++)
-					command.Parameters.AddWithValue("@p" + i, values[i]);
-				return command.ExecuteScalar();
-			}
-		}
 
 		private static DataTable List(string table, Hashtable conditions, TableKeys keys = null)
 		{
@@ -78,9 +47,9 @@ namespace ObviZo.BaseCode.Tests
 				}
 				transaction.Commit();
 			}
-			Exec("insert into ModelStandard (FHCodeTs, Fseq, FDescribe, FBMB) values (@p0, 2, @p1, '1')", "T000", "用途");
-			Exec("insert into ModelStandard (FHCodeTs, Fseq, FDescribe, FBMB) values (@p0, 1, @p1, '1')", "T000", "品名");
-			Exec("insert into CiqMonitor (CodeTs, MonitorType) values (@p0, @p1)", "T0001", "A/B");
+			Db.Exec("insert into ModelStandard (FHCodeTs, Fseq, FDescribe, FBMB) values (@p0, 2, @p1, '1')", "T000", "用途");
+			Db.Exec("insert into ModelStandard (FHCodeTs, Fseq, FDescribe, FBMB) values (@p0, 1, @p1, '1')", "T000", "品名");
+			Db.Exec("insert into CiqMonitor (CodeTs, MonitorType) values (@p0, @p1)", "T0001", "A/B");
 			entity.ExecMmodfy_ModelstandardDes();
 
 			DataTable next = List("CodeComplex", new Hashtable { { "CodeComplex", "T0000" }, { "PorN", "N" } });
@@ -106,10 +75,10 @@ namespace ObviZo.BaseCode.Tests
 		[Fact]
 		public void ListsAppendDistinctBoxTypeNamesAndFilterOtherTables()
 		{
-			Exec("insert into CodeBoxType (FBoxType, FBoxSize, FBoxTypeName) values ('20', '20尺', @p0)", "GP普柜");
-			Exec("insert into CodeBoxType (FBoxType, FBoxSize, FBoxTypeName) values ('40', '40尺', @p0)", "GP普柜");
-			Exec("insert into CodeBoxType (FBoxType, FBoxSize, FBoxTypeName) values ('4H', '40尺', @p0)", "HQ高柜");
-			Exec("insert into CodeBoxType (FBoxType, FBoxSize) values ('45', '45尺')");
+			Db.Exec("insert into CodeBoxType (FBoxType, FBoxSize, FBoxTypeName) values ('20', '20尺', @p0)", "GP普柜");
+			Db.Exec("insert into CodeBoxType (FBoxType, FBoxSize, FBoxTypeName) values ('40', '40尺', @p0)", "GP普柜");
+			Db.Exec("insert into CodeBoxType (FBoxType, FBoxSize, FBoxTypeName) values ('4H', '40尺', @p0)", "HQ高柜");
+			Db.Exec("insert into CodeBoxType (FBoxType, FBoxSize) values ('45', '45尺')");
 
 			DataTable names = List("CodeBoxType1", new Hashtable());
 			Assert.Equal(new[] { "GP普柜", "HQ高柜" }, Codes(names, "FBoxTypeName").OrderBy(n => n, StringComparer.Ordinal));
@@ -125,12 +94,12 @@ namespace ObviZo.BaseCode.Tests
 		[Fact]
 		public void ErpUnitsAndTradeToIOTypeAreNumberedCheckedAndSaved()
 		{
-			Exec("insert into ErpCodeUnit (FErpUnitCode, FErpUnitName, FIsDatum) values ('KG', @p0, '0')", "公斤");
+			Db.Exec("insert into ErpCodeUnit (FErpUnitCode, FErpUnitName, FIsDatum) values ('KG', @p0, '0')", "公斤");
 			Assert.Equal("071", entity.GetFErpUnitCode());
 			entity.UpdateFErpUnit(new object[] { "071", "O'Neil箱", "新增" });
-			Assert.Equal("1", Exec("select FIsDatum from ErpCodeUnit where FErpUnitCode = '071'"));
+			Assert.Equal("1", Db.Exec("select FIsDatum from ErpCodeUnit where FErpUnitCode = '071'"));
 			entity.UpdateFErpUnit(new object[] { "071", "大箱", "修改" });
-			Assert.Equal("大箱", Exec("select FErpUnitName from ErpCodeUnit where FErpUnitCode = '071'"));
+			Assert.Equal("大箱", Db.Exec("select FErpUnitName from ErpCodeUnit where FErpUnitCode = '071'"));
 			Assert.Equal("072", entity.GetFErpUnitCode());
 			Assert.True(entity.VerifyFErpUnitName("072", "大箱"));
 			Assert.False(entity.VerifyFErpUnitName("071", "大箱"));
@@ -166,7 +135,7 @@ namespace ObviZo.BaseCode.Tests
 		[Fact]
 		public void MrOrgGoodsTakeTheirUnitsFromCodeComplex()
 		{
-			Exec("insert into MrOrgGoods (FImgNo, FCodeTs, FGName, FUnit, FFactor1, FFactor2) values (1, '6109100021', @p0, '011', 2.5, 3)", "T恤");
+			Db.Exec("insert into MrOrgGoods (FImgNo, FCodeTs, FGName, FUnit, FFactor1, FFactor2) values (1, '6109100021', @p0, '011', 2.5, 3)", "T恤");
 			Assert.Equal(-1, entity.GetGNo(new object[] { "6109100021", "T恤", "011" }));
 			Assert.Equal(2, entity.GetGNo(new object[] { "6109100021", "衬衫", "011" }));
 			Assert.Equal(new object[] { "011", "035" }, entity.GetCodeComplex("6109100021"));
@@ -189,7 +158,7 @@ namespace ObviZo.BaseCode.Tests
 			tablet["LowRate"] = DBNull.Value;
 			entity.Update(tablet, "CodeComplex");
 			Assert.True(entity.IsExists("CodeComplex", "GName", "平板电脑's"));
-			Assert.Equal(0m, Exec("select LowRate from CodeComplex where CodeTs = '8471301000'"));
+			Assert.Equal(0m, Db.Exec("select LowRate from CodeComplex where CodeTs = '8471301000'"));
 
 			entity.TruncataTable("MrOrgGoods");
 			Assert.Equal(1, entity.GetGNo(new object[] { "6109100021", "T恤", "011" }));

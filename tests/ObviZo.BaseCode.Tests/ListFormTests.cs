@@ -25,127 +25,25 @@ namespace ObviZo.BaseCode.Tests
 			CurrentUser.SignIn("admin");
 		}
 
-		private static void Execute(string sql, params object[] values)
-		{
-			using (SqlConnection connection = DataBase.OpenConnection())
-			using (SqlCommand command = new SqlCommand(sql, connection))
-			{
-				for (int i = 0; i < values.Length; i++)
-					command.Parameters.AddWithValue("@p" + i, values[i]);
-				command.ExecuteNonQuery();
-			}
-		}
 
-		/// <summary>Shows FrmBaseCode on a UI thread, runs act on it, then closes it.</summary>
-		private static void RunForm(Action<FrmBaseCode> act)
-		{
-			Exception error = null;
-			Func<string, string, MessageBoxButtons, MessageBoxIcon, DialogResult> show = Prompts.Show;
-			Thread thread = new Thread(() =>
-			{
-				try
-				{
-					using (FrmBaseCode form = new FrmBaseCode())
-					{
-						form.Show();
-						Application.DoEvents();
-						act(form);
-						form.Close();
-					}
-				}
-				catch (Exception ex)
-				{
-					error = ex;
-				}
-			});
-			thread.SetApartmentState(ApartmentState.STA);
-			thread.Start();
-			Assert.True(thread.Join(120000), "the form did not close");
-			Prompts.Show = show;
-			if (error != null)
-				throw new Exception("The form failed: " + error.Message, error);
-		}
 
-		private static UserCtlDataListBaseCode List(FrmBaseCode form)
-		{
-			return form.Controls.OfType<UserCtlDataListBaseCode>().Single();
-		}
 
-		private static DataGrid Grid(FrmBaseCode form)
-		{
-			return List(form).Controls.OfType<DataGrid>().Single();
-		}
 
-		/// <summary>Picks the tree node with this table, as a click on it does.</summary>
-		private static TreeNodeBaseCode Pick(FrmBaseCode form, string table)
-		{
-			ExTreeView tree = form.Controls.OfType<ExTreeView>().Single();
-			TreeNodeBaseCode node = tree.Nodes.Cast<TreeNode>().SelectMany(root => root.Nodes.Cast<TreeNode>())
-				.OfType<TreeNodeBaseCode>().First(n => n.Table == table);
-			tree.SelectedNode = node;
-			Application.DoEvents();
-			return node;
-		}
 
-		/// <summary>Clicks the toolbar button with this caption.</summary>
-		private static void Click(FrmBaseCode form, string caption)
-		{
-			ToolBar toolBar = form.Controls.OfType<ToolBar>().Single();
-			ToolBarButton button = toolBar.Buttons.Cast<ToolBarButton>().Single(b => b.Text == caption);
-			Assert.True(button.Enabled, caption + " is disabled");
-			typeof(ToolBar).GetMethod("OnButtonClick", BindingFlags.NonPublic | BindingFlags.Instance)
-				.Invoke(toolBar, new object[] { new ToolBarButtonClickEventArgs(button) });
-			Application.DoEvents();
-		}
 
-		/// <summary>Clicks the toolbar button that opens a dialog, and runs fill on the dialog once it is open.</summary>
-		private static Type ClickToDialog(FrmBaseCode form, string caption, Action<Form> fill)
-		{
-			Type opened = null;
-			Exception error = null;
-			System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
-			timer.Interval = 100;
-			timer.Tick += (sender, e) =>
-			{
-				Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != form && f.Visible);
-				if (dialog == null)
-					return;
-				timer.Stop();
-				opened = dialog.GetType();
-				try
-				{
-					fill(dialog);
-				}
-				catch (Exception ex)
-				{
-					error = ex;
-					dialog.Close();
-				}
-			};
-			timer.Start();
-			Click(form, caption);
-			timer.Dispose();
-			if (error != null)
-				throw new Exception("Filling the dialog failed: " + error.Message, error);
-			return opened;
-		}
 
-		private static object[] Column(DataView view, string column)
-		{
-			return view.Cast<DataRowView>().Select(row => row[column]).ToArray();
-		}
 
 		[Fact]
 		public void PickingANodeLoadsItsTableIntoTheGrid()
 		{
-			RunForm(form =>
+			Ui.RunForm(form =>
 			{
-				UserCtlDataListBaseCode list = List(form);
-				DataGrid grid = Grid(form);
+				UserCtlDataListBaseCode list = Ui.List(form);
+				DataGrid grid = Ui.Grid(form);
 				Assert.Equal("ErpCurr", list.CurrentTable);
 
-				Pick(form, "ErpCurr");
-				Assert.Equal(new object[] { "RMB", "USD" }, Column(list.DataViewList, "FCurrCode"));
+				Ui.Pick(form, "ErpCurr");
+				Assert.Equal(new object[] { "RMB", "USD" }, Ui.Column(list.DataViewList, "FCurrCode"));
 				Assert.Same(list.DataViewList, grid.DataSource);
 				Assert.Equal(2, ((CurrencyManager)grid.BindingContext[grid.DataSource]).Count);
 				Assert.NotNull(grid.TableStyles["ErpCurr"]);
@@ -154,11 +52,11 @@ namespace ObviZo.BaseCode.Tests
 				Assert.Equal("USD", list.DataViewList[list.Position]["FCurrCode"]);
 
 				// The tree spells it CodeLevymode, the dataset CodeLevyMode.
-				Pick(form, "CodeLevymode");
+				Ui.Pick(form, "CodeLevymode");
 				Assert.Equal("CodeLevyMode", list.CurrentTable);
 				Assert.Equal("CodeLevyMode", ((DataView)grid.DataSource).Table.TableName);
 
-				Pick(form, "CodeUnit");
+				Ui.Pick(form, "CodeUnit");
 				Assert.Equal(5, list.DataViewList.Count);
 				ToolBar toolBar = form.Controls.OfType<ToolBar>().Single();
 				Assert.True(toolBar.Buttons.Cast<ToolBarButton>().Single(b => b.Text == "修改").Enabled);
@@ -181,27 +79,27 @@ namespace ObviZo.BaseCode.Tests
 					command.ExecuteNonQuery();
 				}
 			}
-			RunForm(form =>
+			Ui.RunForm(form =>
 			{
-				UserCtlDataListBaseCode list = List(form);
-				Pick(form, "CodeComplex");
+				UserCtlDataListBaseCode list = Ui.List(form);
+				Ui.Pick(form, "CodeComplex");
 				Assert.Equal(500, list.DataViewList.Count);
 				Assert.Equal("0100000000", list.DataViewList[0]["CodeTs"]);
 
-				Click(form, "下一页");
+				Ui.Click(form, "下一页");
 				Assert.Equal(500, list.DataViewList.Count);
 				Assert.Equal("0100000500", list.DataViewList[0]["CodeTs"]);
 				Assert.Equal("0100000999", list.DataViewList[499]["CodeTs"]);
 
-				Click(form, "下一页");
+				Ui.Click(form, "下一页");
 				Assert.Equal(102, list.DataViewList.Count);
 				Assert.Equal("8471301000", list.DataViewList[101]["CodeTs"]);
 
-				Click(form, "上一页");
+				Ui.Click(form, "上一页");
 				Assert.Equal("0100000500", list.DataViewList[0]["CodeTs"]);
 				Assert.Equal(500, list.DataViewList.Count);
 
-				Click(form, "全部");
+				Ui.Click(form, "全部");
 				Assert.Equal(1102, list.DataViewList.Count);
 				Assert.Equal(1102, list.DataViewList.Table.Rows.Count);
 			});
@@ -210,29 +108,29 @@ namespace ObviZo.BaseCode.Tests
 		[Fact]
 		public void AFiltersConditionReachesTheList()
 		{
-			Execute("insert into CodeDocu (FDocuCode, FDocuName) values ('A', '进口许可证')");
-			Execute("insert into CodeDocu (FDocuCode, FDocuName) values ('B', '入境货物通关单')");
-			RunForm(form =>
+			Db.Exec("insert into CodeDocu (FDocuCode, FDocuName) values ('A', '进口许可证')");
+			Db.Exec("insert into CodeDocu (FDocuCode, FDocuName) values ('B', '入境货物通关单')");
+			Ui.RunForm(form =>
 			{
-				UserCtlDataListBaseCode list = List(form);
+				UserCtlDataListBaseCode list = Ui.List(form);
 
 				// CodeComplex: its own dialog; the loader leaves the conditions out of its SQL.
-				TreeNodeBaseCode node = Pick(form, "CodeComplex");
-				Assert.Contains("8471301000", Column(list.DataViewList, "CodeTs"));
-				Assert.Contains("6109100021", Column(list.DataViewList, "CodeTs"));
-				Type dialogType = ClickToDialog(form, "过滤", dialog =>
+				TreeNodeBaseCode node = Ui.Pick(form, "CodeComplex");
+				Assert.Contains("8471301000", Ui.Column(list.DataViewList, "CodeTs"));
+				Assert.Contains("6109100021", Ui.Column(list.DataViewList, "CodeTs"));
+				Type dialogType = Ui.ClickToDialog(form, "过滤", dialog =>
 				{
 					dialog.Controls.Find("tbGName", true)[0].Text = "平板";
 					((Button)dialog.Controls.Find("exBtnOk", true)[0]).PerformClick();
 				});
 				Assert.Equal(typeof(DlgFilterBaseCodeComplex), dialogType);
 				Assert.Equal("平板", node.FilterCondition["GName"]);
-				Assert.Equal(new object[] { "8471301000" }, Column(list.DataViewList, "CodeTs"));
+				Assert.Equal(new object[] { "8471301000" }, Ui.Column(list.DataViewList, "CodeTs"));
 
 				// CodeDocu: the default dialog, one box per search column.
-				node = Pick(form, "CodeDocu");
+				node = Ui.Pick(form, "CodeDocu");
 				Assert.Equal(2, list.DataViewList.Count);
-				ClickToDialog(form, "过滤", dialog =>
+				Ui.ClickToDialog(form, "过滤", dialog =>
 				{
 					TextBox[] boxes = dialog.Controls.OfType<TextBox>().ToArray();
 					Assert.Equal(2, boxes.Length);
@@ -240,10 +138,10 @@ namespace ObviZo.BaseCode.Tests
 					((Button)dialog.AcceptButton).PerformClick();
 				});
 				Assert.Equal("通关", node.FilterCondition["FDocuName"]);
-				Assert.Equal(new object[] { "B" }, Column(list.DataViewList, "FDocuCode"));
+				Assert.Equal(new object[] { "B" }, Ui.Column(list.DataViewList, "FDocuCode"));
 
 				// Cancel leaves the condition and the list as they are.
-				ClickToDialog(form, "过滤", dialog => ((Button)dialog.CancelButton).PerformClick());
+				Ui.ClickToDialog(form, "过滤", dialog => ((Button)dialog.CancelButton).PerformClick());
 				Assert.Equal("通关", node.FilterCondition["FDocuName"]);
 				Assert.Equal(1, list.DataViewList.Count);
 			});
