@@ -337,7 +337,7 @@ namespace ObviZo.BaseCode
 						logValue = "修改";
 						break;
 				}
-				logValue += "贸易方式";
+				logValue += "企业性质";
 				logValue += "（";
 				logValue += "编码 = " + dataViewEdit[0]["EntpType"].ToString();
 
