@@ -117,6 +117,14 @@ namespace ObviZo.Framework.ExControl
 
 		public new TableStyleList TableStyles { get { return tableStyles; } }
 
+		/// <summary>Mono's DataGrid ends the current edit of its list when it loses the focus, and throws while it has
+		/// no list yet (at the start, before a table is picked); with no list there is no edit to end.</summary>
+		protected override void OnLeave(EventArgs e)
+		{
+			if (ListManager != null)
+				base.OnLeave(e);
+		}
+
 		void ISupportInitialize.BeginInit()
 		{
 			initializing = true;
