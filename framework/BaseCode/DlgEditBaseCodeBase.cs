@@ -218,9 +218,10 @@ namespace ObviZo.Framework.BaseCode
 			}
 			catch (Exception ex)
 			{
+				// The server's text once: under Mono a SqlException's Message repeats it.
 				SqlException sqlException = ex as SqlException;
-				Prompts.PromptException(sqlException != null && sqlException.Errors.Count > 0
-					? sqlException.Errors[0].Message : ex.Message, ex);
+				Prompts.PromptError(sqlException != null && sqlException.Errors.Count > 0
+					? sqlException.Errors[0].Message : ex.Message);
 				return false;
 			}
 			// The list's copy of a modified row takes the saved values, so moving back to it shows them.
