@@ -117,6 +117,13 @@ namespace ObviZo.Framework.ExControl
 
 		public new TableStyleList TableStyles { get { return tableStyles; } }
 
+		/// <summary>Mono's DataGrid ends its list's edit on leaving, and throws while it has no list (no table picked yet).</summary>
+		protected override void OnLeave(EventArgs e)
+		{
+			if (DataSource != null)
+				base.OnLeave(e);
+		}
+
 		void ISupportInitialize.BeginInit()
 		{
 			initializing = true;
