@@ -142,6 +142,7 @@ namespace ObviZo.Framework.ExControl
 		/// <summary>The grid's table styles (the base TableStyles), taking styles in the way the designer adds them.</summary>
 		public class TableStyleList : IEnumerable
 		{
+			static readonly string[] NamedFormats = { "rate", "qty", "price", "money" };
 			readonly ExDataGrid grid;
 
 			internal TableStyleList(ExDataGrid grid) { this.grid = grid; }
@@ -169,7 +170,14 @@ namespace ObviZo.Framework.ExControl
 				}
 				foreach (DataGridTableStyle style in styles)
 					if (!Styles.Contains(style) && !Styles.Contains(style.MappingName))
+					{
+						// The designer names number kinds ("rate", "qty", "price", "money") as formats, which a format
+						// string would print as letters: those columns show their numbers plainly.
+						foreach (DataGridColumnStyle column in style.GridColumnStyles)
+							if (column is DataGridTextBoxColumn && Array.IndexOf(NamedFormats, ((DataGridTextBoxColumn)column).Format) >= 0)
+								((DataGridTextBoxColumn)column).Format = "";
 						Styles.Add(style);
+					}
 			}
 		}
 	}
