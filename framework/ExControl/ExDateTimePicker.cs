@@ -12,6 +12,12 @@ namespace ObviZo.Framework.ExControl
 		string format;
 		DateTimePickerFormat kind = DateTimePickerFormat.Long;
 
+		public ExDateTimePicker()
+		{
+			// Mono raises DropDown but never CloseUp: an empty picker fills as its calendar opens.
+			DropDown += delegate { if (empty) Fill(); };
+		}
+
 		public ScaleLocationStyle ScaleLocation { get; set; }
 		public ScaleSizeStyle ScaleSize { get; set; }
 
