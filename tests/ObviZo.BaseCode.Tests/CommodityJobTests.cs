@@ -1,0 +1,104 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Windows.Forms;
+using ObviZo.Framework.Data;
+using ObviZo.Framework.Forms;
+using ObviZo.Framework.Print;
+using ObviZo.Public.ComplexHelper;
+using ObviZo.SysAdmin.Public;
+using Xunit;
+
+namespace ObviZo.BaseCode.Tests
+{
+	/// <summary>
+	/// Jobs 18-20 and 35-37 from FrmBaseCode, as the user runs them: commodity codes, declaration elements, customs
+	/// inspection codes, account book items, charge items and charge bases.
+	/// </summary>
+	public class CommodityJobTests : IClassFixture<DatabaseFixture>, IDisposable
+	{
+		private readonly List<string> prompts = new List<string>();
+		private readonly Func<string, string, MessageBoxButtons, MessageBoxIcon, DialogResult> show = Prompts.Show;
+
+		public CommodityJobTests()
+		{
+			CurrentUser.SignIn("admin");
+			Prompts.Show = (text, caption, buttons, icon) =>
+			{
+				prompts.Add(text);
+				return buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK;
+			};
+		}
+
+		public void Dispose()
+		{
+			Prompts.Show = show;
+		}
+
+		/// <summary>
+		/// Makes the list's row whose column holds key current (no column: leaves the row), clicks the toolbar button,
+		/// and when fill is given fills the dialog it opens and presses Ok. Returns the dialog's type.
+		/// </summary>
+		private static Type Act(FrmBaseCode form, string button, string column = null, object key = null, Action<Form> fill = null)
+		{
+			UserCtlDataListBaseCode list = Ui.List(form);
+			if (column != null)
+				list.CurrencyManager.Position = Array.IndexOf(Ui.Column(list.DataViewList, column).Select(v => v.ToString()).ToArray(), key.ToString());
+			if (fill == null)
+			{
+				Ui.Click(form, button);
+				return null;
+			}
+			return Ui.ClickToDialog(form, button, d => { fill(d); Ui.Press(d, "exButtonOk"); });
+		}
+
+		private static FrmPrintPreview PrintPreview(FrmBaseCode form)
+		{
+			Ui.Click(form, "打印");
+			FrmPrintPreview preview = Application.OpenForms.OfType<FrmPrintPreview>().Single();
+			preview.Close();
+			return preview;
+		}
+
+		[Fact]
+		public void CommodityCodeIsAddedModifiedPrintedAndDeleted()
+		{
+			int deletes = Db.LogLines("删除");
+			Ui.RunForm(form =>
+			{
+				UserCtlDataListBaseCode list = Ui.List(form);
+				Ui.Pick(form, "CodeComplex");
+				Assert.Equal(typeof(DlgEditComplex), Act(form, "新增", fill: d =>
+				{
+					Ui.Type(d, "exTextBox1", "9901000001");
+					Ui.Type(d, "exTextBox2", "测试商品甲");
+					// A unit that CodeUnit lacks is refused; the fields typed before it stay.
+					Ui.Type(d, "exComboBoxUnit1", "999");
+					Ui.Type(d, "exComboBoxUnit1", "件");
+					Ui.Type(d, "exComboBoxUnit2", "千克");
+				}));
+				Assert.Contains("9901000001", Ui.Column(list.DataViewList, "CodeTs"));
+				Assert.Equal(1, Db.LogLines("新增商品综合分类表（商品编码 = 9901000001）"));
+
+				Assert.Equal(new[] { "非法的第一计量单位！" }, prompts);
+				Assert.Equal(new object[] { "测试商品甲", "011", "035" }, new[] { "GName", "Unit1", "Unit2" }
+					.Select(c => Db.Exec("select " + c + " from CodeComplex where CodeTs = @p0", "9901000001")));
+
+				Act(form, "修改", "CodeTs", "9901000001", d => Ui.Type(d, "exTextBox2", "测试商品乙"));
+				Assert.Equal("测试商品乙", Db.Exec("select GName from CodeComplex where CodeTs = @p0", "9901000001"));
+				Assert.Equal(1, Db.LogLines("修改商品综合分类表（商品编码 = 9901000001）"));
+
+				FrmPrintPreview preview = PrintPreview(form);
+				Assert.IsType<CRCodeComplex>(preview.ReportDocument);
+				Assert.Equal(3, preview.ReportDocument.DataSource.Rows.Count);
+
+				Act(form, "删除", "CodeTs", "9901000001");
+				Assert.DoesNotContain("9901000001", Ui.Column(list.DataViewList, "CodeTs"));
+			});
+			Assert.Equal(0, Db.Count("select count(*) from CodeComplex where CodeTs = @p0", "9901000001"));
+			Assert.Equal(deletes + 1, Db.LogLines("删除"));
+		}
+	}
+}
