@@ -84,6 +84,16 @@ namespace ObviZo.Framework.ExControl
 			get { return base.Value; }
 			set { base.Value = ExValue.IsEmpty(value) ? Minimum : Math.Max(Minimum, Math.Min(Maximum, Convert.ToDecimal(value))); }
 		}
+
+		/// <summary>Mono's spin box takes the next text change for the one its own rewrite makes; a rewrite that leaves
+		/// the text as it was (EndInit makes one) would have it drop the number the user types next.</summary>
+		protected override void UpdateEditText()
+		{
+			string text = Text;
+			base.UpdateEditText();
+			if (Text == text)
+				ChangingText = false;
+		}
 	}
 
 	/// <summary>How the controls compare bound values with their items' values: as trimmed text, where null, DBNull
