@@ -100,5 +100,65 @@ namespace ObviZo.BaseCode.Tests
 			Assert.Equal(0, Db.Count("select count(*) from CodeComplex where CodeTs = @p0", "9901000001"));
 			Assert.Equal(deletes + 1, Db.LogLines("删除"));
 		}
+		[Fact]
+		public void DeclarationElementIsAddedRefusedTwiceFilteredAndDeleted()
+		{
+			Db.Exec("insert into ModelStandard (FHCodeTs, Fseq, FDescribe, FBMB) values (@p0, 1, @p1, '1')", "M6109", "品名");
+			int deletes = Db.LogLines("删除");
+			Ui.RunForm(form =>
+			{
+				UserCtlDataListBaseCode list = Ui.List(form);
+				Ui.Pick(form, "ModelStandard");
+				Assert.Equal(typeof(DlgEditCodeModelStandard), Act(form, "新增", fill: d =>
+				{
+					Ui.Type(d, "exTxTCode", "M6109");
+					Ui.Type(d, "exNumericUpDown1", "1");
+					Ui.Type(d, "exTextBox1", "成分含量");
+					Ui.Press(d, "exButtonOk");
+					Ui.Type(d, "exNumericUpDown1", "2");
+				}));
+				Assert.Equal(new[] { "该归并类别及序号已存在" }, prompts);
+				Assert.Equal("成分含量", Db.Exec("select FDescribe from ModelStandard where FHCodeTs = @p0 and Fseq = 2", "M6109"));
+				Assert.Equal(2, list.DataViewList.Count);
+
+				Ui.ClickToDialog(form, "过滤", d =>
+				{
+					d.Controls.OfType<TextBox>().ElementAt(1).Text = "成分";
+					((Button)d.AcceptButton).PerformClick();
+				});
+				Assert.Equal(new object[] { 2 }, Ui.Column(list.DataViewList, "Fseq"));
+				Act(form, "删除", "Fseq", 2);
+				Assert.Equal(0, list.DataViewList.Count);
+			});
+			Assert.Equal(1, Db.Count("select count(*) from ModelStandard where FHCodeTs = @p0", "M6109"));
+			Assert.Equal(deletes + 1, Db.LogLines("删除"));
+		}
+
+		[Fact]
+		public void CustomsInspectionCodesAreListedFilteredAndDeleted()
+		{
+			Db.Exec("insert into CODECOMPLEXCIQ (hscode, hsname, ciqcode, ciqname) values (@p0, @p1, '999', @p2)", "9903000001", "测试商检甲", "甲类");
+			Db.Exec("insert into CODECOMPLEXCIQ (hscode, hsname, ciqcode, ciqname) values (@p0, @p1, '999', @p2)", "9903000002", "测试商检乙", "乙类");
+			int deletes = Db.LogLines("删除");
+			Ui.RunForm(form =>
+			{
+				UserCtlDataListBaseCode list = Ui.List(form);
+				Ui.Pick(form, "CODECOMPLEXCIQ");
+				Assert.Equal(new object[] { "9903000001", "9903000002" }, Ui.Column(list.DataViewList, "hscode"));
+				// The node has no edit dialog: New opens nothing.
+				Assert.Null(Ui.ClickToDialog(form, "新增", d => { }));
+
+				Ui.ClickToDialog(form, "过滤", d =>
+				{
+					d.Controls.OfType<TextBox>().ElementAt(1).Text = "乙";
+					((Button)d.AcceptButton).PerformClick();
+				});
+				Assert.Equal(new object[] { "9903000002" }, Ui.Column(list.DataViewList, "hscode"));
+				Act(form, "删除", "hscode", "9903000002");
+				Assert.Equal(0, list.DataViewList.Count);
+			});
+			Assert.Equal(new object[] { "9903000001" }, new[] { Db.Exec("select hscode from CODECOMPLEXCIQ where ciqcode = '999'") });
+			Assert.Equal(deletes + 1, Db.LogLines("删除"));
+		}
 	}
 }
