@@ -128,7 +128,7 @@ namespace ObviZo.BaseCode.Tests
 				});
 				Assert.Equal(new object[] { 2 }, Ui.Column(list.DataViewList, "Fseq"));
 				Act(form, "删除", "Fseq", 2);
-				Assert.Equal(0, list.DataViewList.Count);
+				Assert.Empty(list.DataViewList);
 			});
 			Assert.Equal(1, Db.Count("select count(*) from ModelStandard where FHCodeTs = @p0", "M6109"));
 			Assert.Equal(deletes + 1, Db.LogLines("删除"));
@@ -155,10 +155,139 @@ namespace ObviZo.BaseCode.Tests
 				});
 				Assert.Equal(new object[] { "9903000002" }, Ui.Column(list.DataViewList, "hscode"));
 				Act(form, "删除", "hscode", "9903000002");
-				Assert.Equal(0, list.DataViewList.Count);
+				Assert.Empty(list.DataViewList);
 			});
 			Assert.Equal(new object[] { "9903000001" }, new[] { Db.Exec("select hscode from CODECOMPLEXCIQ where ciqcode = '999'") });
 			Assert.Equal(deletes + 1, Db.LogLines("删除"));
+		}
+		[Fact]
+		public void AccountBookItemsPageAndOneIsAddedWithTheCommodityPickerPrintedAndDeleted()
+		{
+			using (SqlConnection connection = DataBase.OpenConnection())
+			using (SqlTransaction transaction = connection.BeginTransaction())
+			using (SqlCommand insert = new SqlCommand("insert into MrOrgGoods (FImgNo, FCodeTs, FGName, FUnit) values (@no, '8471301000', @name, '001')", connection, transaction))
+			{
+				insert.Parameters.Add("@no", SqlDbType.Int);
+				insert.Parameters.Add("@name", SqlDbType.NVarChar);
+				for (int i = 1; i <= 600; i++)
+				{
+					insert.Parameters["@no"].Value = i;
+					insert.Parameters["@name"].Value = "测试料件" + i;
+					insert.ExecuteNonQuery();
+				}
+				transaction.Commit();
+			}
+			int deletes = Db.LogLines("删除");
+			Ui.RunForm(form =>
+			{
+				UserCtlDataListBaseCode list = Ui.List(form);
+				Ui.Pick(form, "MrOrgGoods");
+				Assert.Equal(500, list.DataViewList.Count);
+				Ui.Click(form, "下一页");
+				Assert.Equal(Enumerable.Range(501, 100).Cast<object>(), Ui.Column(list.DataViewList, "FImgNo"));
+				Ui.Click(form, "上一页");
+				Assert.Equal(Enumerable.Range(1, 500).Cast<object>(), Ui.Column(list.DataViewList, "FImgNo"));
+
+				// A taken item number is refused; the commodity is picked in DlgComplexHelper, which brings its name and units.
+				Assert.Equal(typeof(DlgMrOrgGoods), Act(form, "新增", fill: d =>
+				{
+					Ui.Type(d, "extbImgNo", "600");
+					Ui.Type(d, "extbImgNo", "601");
+					System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+					timer.Tick += (sender, e) =>
+					{
+						DlgComplexHelper picker = Application.OpenForms.OfType<DlgComplexHelper>().SingleOrDefault();
+						if (picker == null)
+							return;
+						timer.Stop();
+						picker.Controls.OfType<TextBox>().Single().Text = "T恤";
+						((Button)picker.AcceptButton).PerformClick();
+					};
+					timer.Start();
+					((Button)Ui.Find(d, "exbtbCodeTs").Controls[0]).PerformClick();
+					timer.Dispose();
+					Ui.Leave(d, "exbtbCodeTs");
+					Ui.Type(d, "exnebFactor2", "2.5");
+				}));
+				Assert.Equal(new[] { "该电子账册项号已经存在！" }, prompts);
+				Assert.Equal(new object[] { "6109100021", "棉制针织或钩编的T恤衫", "011", "011", "035", 1m, 2.5m },
+					new[] { "FCodeTs", "FGName", "FUnit", "FUnit1", "FUnit2", "FFactor1", "FFactor2" }
+					.Select(c => Db.Exec("select " + c + " from MrOrgGoods where FImgNo = 601")));
+				Assert.Equal(1, Db.LogLines("新增电子账册明细（电子账册项号 = 601）"));
+
+				Ui.Click(form, "全部");
+				Assert.Equal(601, list.DataViewList.Count);
+				FrmPrintPreview preview = PrintPreview(form);
+				Assert.IsType<CRMrOrgGoods>(preview.ReportDocument);
+				Assert.Equal(601, preview.ReportDocument.DataSource.Rows.Count);
+
+				Act(form, "删除", "FImgNo", 601);
+				Assert.DoesNotContain(601, Ui.Column(list.DataViewList, "FImgNo"));
+			});
+			Assert.Equal(0, Db.Count("select count(*) from MrOrgGoods where FImgNo = 601"));
+			Assert.Equal(deletes + 1, Db.LogLines("删除"));
+		}
+
+		[Fact]
+		public void ChargeItemIsAddedPrintedAndDeleted()
+		{
+			Db.Exec("insert into BSExpanseitem (FExpanseitem, FExpanseitemName, FExpanseProp) values (@p0, @p1, '1')", "M01", "测试装卸费");
+			Ui.RunForm(form =>
+			{
+				UserCtlDataListBaseCode list = Ui.List(form);
+				Ui.Pick(form, "BSExpanseitem");
+				Assert.Equal(typeof(DlgBSExpenseitem), Act(form, "新增", fill: d =>
+				{
+					Ui.Type(d, "extbExpanseItem", "M01");
+					Ui.Type(d, "extbExpanseItem", "M02");
+					Ui.Type(d, "extbExpanseItemName", "测试仓储费");
+					Ui.Type(d, "excbbExpenseProp", "仓储费");
+					Ui.Type(d, "excbbCalType", "按入仓计费");
+					Ui.Type(d, "excbbUnit1", "按件数");
+					Ui.Type(d, "exnebPrice1", "12.5");
+				}));
+				Assert.Equal(new[] { "费用项目编码已经使用!" }, prompts);
+				Assert.Equal(new object[] { "测试仓储费", "0", "1", "A", "2", 12.5m, "RMB", 1m },
+					new[] { "FExpanseitemName", "FExpanseProp", "FCalType", "FCalEvent", "FCalUnit1", "FCalPrice1", "FCurrency", "FRate" }
+					.Select(c => Db.Exec("select " + c + " from BSExpanseitem where FExpanseitem = @p0", "M02")));
+				Assert.Equal(1, Db.LogLines("新增计费项目（计费项目编码 = M02）"));
+
+				FrmPrintPreview preview = PrintPreview(form);
+				Assert.IsType<CRBSExpanseitem>(preview.ReportDocument);
+				Assert.Equal(2, preview.ReportDocument.DataSource.Rows.Count);
+
+				Act(form, "删除", "FExpanseitem", "M02");
+				Assert.Equal(new object[] { "M01" }, Ui.Column(list.DataViewList, "FExpanseitem"));
+			});
+			Assert.Equal(0, Db.Count("select count(*) from BSExpanseitem where FExpanseitem = @p0", "M02"));
+			Assert.Equal(1, Db.LogLines("删除计费项目（计费项目编码 = M02）"));
+		}
+
+		[Fact]
+		public void ChargeBaseIsAddedModifiedAndDeleted()
+		{
+			Ui.RunForm(form =>
+			{
+				UserCtlDataListBaseCode list = Ui.List(form);
+				Ui.Pick(form, "BScalculateType");
+				Assert.Equal(typeof(DlgBScalculateType), Act(form, "新增", fill: d =>
+				{
+					Ui.Type(d, "exTxTCode", "M1");
+					Ui.Press(d, "exButtonOk");
+					Ui.Type(d, "exCBName", "按入仓数量");
+				}));
+				Assert.Equal(new[] { "计费基数名称不能为空！" }, prompts);
+				Assert.Equal(1, Db.LogLines("新增计费基数（计费基数编码 = M1）"));
+
+				Act(form, "修改", "FCalCode", "M1", d => Ui.Type(d, "exCBName", "按库存重量"));
+				Assert.Equal(new object[] { "按库存重量" }, Ui.Column(list.DataViewList, "FCalName"));
+				Assert.Equal(1, Db.LogLines("修改计费基数（计费基数编码 = M1）"));
+
+				Act(form, "删除", "FCalCode", "M1");
+				Assert.Empty(list.DataViewList);
+			});
+			Assert.Equal(0, Db.Count("select count(*) from BScalculateType"));
+			Assert.Equal(1, Db.LogLines("删除计费基数编码（计费基数 = M1）"));
 		}
 	}
 }
