@@ -150,6 +150,11 @@ namespace ObviZo.BaseCode.Tests
 			DataRow row = goods.Rows[0];
 			Assert.Equal(new object[] { "T恤衫", "035", "011", "035", 2.5m, 1m },
 				new[] { row["FGName"], row["FUnit"], row["FUnit1"], row["FUnit2"], row["FFactor1"], row["FFactor2"] });
+			// The item becomes a material once, in the built-in class.
+			entity.UpdateItem(new DataView(goods));
+			entity.UpdateItem(new DataView(goods));
+			Assert.Equal(1, Db.Count("select count(*) from Items where FImgNo = '1' and FItemNo = '6109100021' and FItemName = @p0 and FSpec = 'M码' and FItemCls = '1'", "T恤衫"));
+			Assert.Equal(1, Db.Count("select count(*) from ItemCls where FItemCls = '1'"));
 
 			DataTable complex = new DataTable("CodeComplex");
 			entity.FillTable(complex);
