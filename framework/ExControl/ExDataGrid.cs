@@ -117,14 +117,6 @@ namespace ObviZo.Framework.ExControl
 
 		public new TableStyleList TableStyles { get { return tableStyles; } }
 
-		/// <summary>Mono's DataGrid ends its list's edit on leave without a list to end it on: before any table is
-		/// picked, the first click outside the grid would throw.</summary>
-		protected override void OnLeave(EventArgs e)
-		{
-			if (DataSource != null)
-				base.OnLeave(e);
-		}
-
 		void ISupportInitialize.BeginInit()
 		{
 			initializing = true;
