@@ -14,22 +14,8 @@ namespace ObviZo.BaseCode.Tests
 	/// lists the table, New (Modify on a modify-only table) opens the job's dialog, the row is saved and logged,
 	/// and a new row is deleted through the toolbar.
 	/// </summary>
-	public class CodeTableJobTests : IClassFixture<DatabaseFixture>, IDisposable
+	public class CodeTableJobTests : ProgramTest
 	{
-		private readonly List<string> prompts = new List<string>();
-		private readonly Func<string, string, MessageBoxButtons, MessageBoxIcon, DialogResult> show = Prompts.Show;
-
-		public CodeTableJobTests()
-		{
-			CurrentUser.SignIn("admin");
-			Prompts.Show = (text, caption, buttons, icon) => { prompts.Add(text); return DialogResult.Yes; };
-		}
-
-		public void Dispose()
-		{
-			Prompts.Show = show;
-		}
-
 		/// <summary>
 		/// Picks the table's node, where the grid lists the seeded row and New and Delete are enabled only when a
 		/// new row is given. New (Modify on the seeded row when newCode is null) opens dialogType, fill types and

@@ -17,26 +17,8 @@ namespace ObviZo.BaseCode.Tests
 	/// Jobs 18-20 and 35-37 from FrmBaseCode, as the user runs them: commodity codes, declaration elements, customs
 	/// inspection codes, account book items, charge items and charge bases.
 	/// </summary>
-	public class CommodityJobTests : IClassFixture<DatabaseFixture>, IDisposable
+	public class CommodityJobTests : ProgramTest
 	{
-		private readonly List<string> prompts = new List<string>();
-		private readonly Func<string, string, MessageBoxButtons, MessageBoxIcon, DialogResult> show = Prompts.Show;
-
-		public CommodityJobTests()
-		{
-			CurrentUser.SignIn("admin");
-			Prompts.Show = (text, caption, buttons, icon) =>
-			{
-				prompts.Add(text);
-				return buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK;
-			};
-		}
-
-		public void Dispose()
-		{
-			Prompts.Show = show;
-		}
-
 		/// <summary>
 		/// Makes the list's row whose column holds key current (no column: leaves the row), clicks the toolbar button,
 		/// and when fill is given fills the dialog it opens and presses Ok. Returns the dialog's type.

@@ -14,15 +14,8 @@ namespace ObviZo.BaseCode.Tests
 	/// Jobs 11 to 17, 21 and 22, customs code tables, each through FrmBaseCode: pick the node, New opens the
 	/// table's dialog, one mistake its code checks, save and log, print (or filter), delete and log.
 	/// </summary>
-	public class CustomsJobTests : IClassFixture<DatabaseFixture>
+	public class CustomsJobTests : ProgramTest
 	{
-		private readonly List<string> prompts = new List<string>();
-
-		public CustomsJobTests()
-		{
-			CurrentUser.SignIn("admin");
-		}
-
 		/// <summary>
 		/// Picks the table's node (the grid lists the table), saves a new row through New, where fill makes the one
 		/// mistake the dialog answers with that prompt and mends it; then prints, or filters on the new code; then
@@ -33,11 +26,6 @@ namespace ObviZo.BaseCode.Tests
 		{
 			Ui.RunForm(form =>
 			{
-				Prompts.Show = (text, caption, buttons, icon) =>
-				{
-					prompts.Add(text);
-					return buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK;
-				};
 				UserCtlDataListBaseCode list = Ui.List(form);
 				// The user's click on the tree first takes the focus from the grid, which has no list yet.
 				form.ActiveControl = Ui.Grid(form);

@@ -18,29 +18,8 @@ namespace ObviZo.BaseCode.Tests
 	/// DataEntityBaseCode), on the stand-in: a new row is saved and logged, an empty required field and a
 	/// duplicate code are refused, an existing row is modified.
 	/// </summary>
-	public class EditDialogTests : IClassFixture<DatabaseFixture>, IDisposable
+	public class EditDialogTests : ProgramTest
 	{
-		private readonly List<string> prompts = new List<string>();
-		private readonly Func<string, string, MessageBoxButtons, MessageBoxIcon, DialogResult> show = Prompts.Show;
-
-		public EditDialogTests()
-		{
-			CurrentUser.SignIn("admin");
-			Prompts.Show = (text, caption, buttons, icon) => { prompts.Add(text); return DialogResult.OK; };
-		}
-
-		public void Dispose()
-		{
-			Prompts.Show = show;
-		}
-
-
-
-
-
-
-
-
 		[Fact]
 		public void NewRowIsSavedAndLogged()
 		{

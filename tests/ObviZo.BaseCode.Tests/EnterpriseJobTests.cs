@@ -16,26 +16,8 @@ namespace ObviZo.BaseCode.Tests
 	/// through the toolbar into the table's dialog, one mistake the dialog refuses, Ok, then Delete; print where
 	/// the table has a report.
 	/// </summary>
-	public class EnterpriseJobTests : IClassFixture<DatabaseFixture>, IDisposable
+	public class EnterpriseJobTests : ProgramTest
 	{
-		private readonly List<string> prompts = new List<string>();
-		private readonly Func<string, string, MessageBoxButtons, MessageBoxIcon, DialogResult> show = Prompts.Show;
-
-		public EnterpriseJobTests()
-		{
-			CurrentUser.SignIn("admin");
-			Prompts.Show = (text, caption, buttons, icon) =>
-			{
-				prompts.Add(text);
-				return buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK;
-			};
-		}
-
-		public void Dispose()
-		{
-			Prompts.Show = show;
-		}
-
 		/// <summary>Presses the dialog's Ok (DlgCertificate leaves its buttons unnamed).</summary>
 		private static void Ok(Form dialog)
 		{

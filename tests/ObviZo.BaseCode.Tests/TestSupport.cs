@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
@@ -11,6 +12,7 @@ using ObviZo.Framework.Data;
 using ObviZo.Framework.ExControl;
 using ObviZo.Framework.Forms;
 using ObviZo.Stubs.SqlServer;
+using ObviZo.SysAdmin.Public;
 using Xunit;
 
 // DataBase.ConnectionString, the signed-in user and Prompts.Show are static, so test classes run one at a time.
@@ -36,6 +38,31 @@ namespace ObviZo.BaseCode.Tests
 		{
 			server.Dispose();
 			File.Delete(dbFile);
+		}
+	}
+
+	/// <summary>
+	/// A test class on the stand-in with the admin signed in; every prompt is recorded in prompts and answered
+	/// Yes (a question) or OK.
+	/// </summary>
+	public abstract class ProgramTest : IClassFixture<DatabaseFixture>, IDisposable
+	{
+		protected readonly List<string> prompts = new List<string>();
+		private readonly Func<string, string, MessageBoxButtons, MessageBoxIcon, DialogResult> show = Prompts.Show;
+
+		protected ProgramTest()
+		{
+			CurrentUser.SignIn("admin");
+			Prompts.Show = (text, caption, buttons, icon) =>
+			{
+				prompts.Add(text);
+				return buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK;
+			};
+		}
+
+		public void Dispose()
+		{
+			Prompts.Show = show;
 		}
 	}
 
