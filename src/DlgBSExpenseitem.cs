@@ -1569,7 +1569,6 @@ namespace ObviZo.BaseCode
                         e.Row["FCalPrice3"] = System.DBNull.Value;
                         e.Row["FSegment3"] = System.DBNull.Value;
                         e.Row["FSegmentNum3"] = System.DBNull.Value;
-                        e.Row["FSegmentEndNum1"] = System.DBNull.Value;
                         e.Row["FSegmentEndNum2"] = System.DBNull.Value;
                         e.Row["FSegmentEndNum3"] = System.DBNull.Value;
 					}
@@ -1862,6 +1861,7 @@ namespace ObviZo.BaseCode
                 this.extbNote.ReadOnly = true;
 
                 this.excbbCalType.ReadOnly = true;
+                this.isChange = false;
             }
             else if (Convert.IsDBNull(this.dataViewEdit[0]["FCalType"]))
             {
@@ -2228,8 +2228,8 @@ namespace ObviZo.BaseCode
                             break;
                     }
                 }
-                // This clears the flag on every path that reaches the end. The DBNull-FCalType
-                // path clears it on its own before returning.
+                // This clears the flag on every path that reaches the end. The charge-nature "4"
+                // and DBNull-FCalType paths clear it on their own.
                 this.isChange = false;
             }            
 		}

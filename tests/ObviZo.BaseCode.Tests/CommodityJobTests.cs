@@ -234,6 +234,15 @@ namespace ObviZo.BaseCode.Tests
 					.Select(c => Db.Exec("select " + c + " from BSExpanseitem where FExpanseitem = @p0", "M02")));
 				Assert.Equal(1, Db.LogLines("新增计费项目（计费项目编码 = M02）"));
 
+				// The nature 代垫费用 locks the form, and the fields typed after it are still checked.
+				Ui.ClickToDialog(form, "新增", d =>
+				{
+					Ui.Type(d, "excbbExpenseProp", "代垫费用");
+					Ui.Type(d, "extbExpanseItem", "M02");
+					Ui.Press(d, "exButtonCancel");
+				});
+				Assert.Equal(new[] { "费用项目编码已经使用!", "费用项目编码已经使用!" }, prompts);
+
 				FrmPrintPreview preview = PrintPreview(form);
 				Assert.IsType<CRBSExpanseitem>(preview.ReportDocument);
 				Assert.Equal(2, preview.ReportDocument.DataSource.Rows.Count);
