@@ -482,10 +482,10 @@ namespace ObviZo.BaseCode {
             private global::System.Data.DataColumn columnFCalName;
             private global::System.Data.DataColumn columnFDisplaySeq;
             private global::System.Data.DataColumn columnFFlag;
-            private DatasetBaseCode.BScalculateTypeRowChangeEventHandler aa;
-            private DatasetBaseCode.BScalculateTypeRowChangeEventHandler ab;
-            private DatasetBaseCode.BScalculateTypeRowChangeEventHandler ac;
-            private DatasetBaseCode.BScalculateTypeRowChangeEventHandler ad;
+            private DatasetBaseCode.BScalculateTypeRowChangeEventHandler bScalculateTypeRowChanging;
+            private DatasetBaseCode.BScalculateTypeRowChangeEventHandler bScalculateTypeRowChanged;
+            private DatasetBaseCode.BScalculateTypeRowChangeEventHandler bScalculateTypeRowDeleting;
+            private DatasetBaseCode.BScalculateTypeRowChangeEventHandler bScalculateTypeRowDeleted;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public BScalculateTypeDataTable() {

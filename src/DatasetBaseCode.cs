@@ -26,12 +26,12 @@ namespace ObviZo.BaseCode
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    this.ab = (DatasetBaseCode.BScalculateTypeRowChangeEventHandler) Delegate.Combine(this.ab, value);
+                    this.bScalculateTypeRowChanged = (DatasetBaseCode.BScalculateTypeRowChangeEventHandler) Delegate.Combine(this.bScalculateTypeRowChanged, value);
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    this.ab = (DatasetBaseCode.BScalculateTypeRowChangeEventHandler) Delegate.Remove(this.ab, value);
+                    this.bScalculateTypeRowChanged = (DatasetBaseCode.BScalculateTypeRowChangeEventHandler) Delegate.Remove(this.bScalculateTypeRowChanged, value);
                 }
             }
 
@@ -40,12 +40,12 @@ namespace ObviZo.BaseCode
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    this.ad = (DatasetBaseCode.BScalculateTypeRowChangeEventHandler) Delegate.Combine(this.ad, value);
+                    this.bScalculateTypeRowDeleted = (DatasetBaseCode.BScalculateTypeRowChangeEventHandler) Delegate.Combine(this.bScalculateTypeRowDeleted, value);
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    this.ad = (DatasetBaseCode.BScalculateTypeRowChangeEventHandler) Delegate.Remove(this.ad, value);
+                    this.bScalculateTypeRowDeleted = (DatasetBaseCode.BScalculateTypeRowChangeEventHandler) Delegate.Remove(this.bScalculateTypeRowDeleted, value);
                 }
             }
 
@@ -54,12 +54,12 @@ namespace ObviZo.BaseCode
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    this.ac = (DatasetBaseCode.BScalculateTypeRowChangeEventHandler) Delegate.Combine(this.ac, value);
+                    this.bScalculateTypeRowDeleting = (DatasetBaseCode.BScalculateTypeRowChangeEventHandler) Delegate.Combine(this.bScalculateTypeRowDeleting, value);
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    this.ac = (DatasetBaseCode.BScalculateTypeRowChangeEventHandler) Delegate.Remove(this.ac, value);
+                    this.bScalculateTypeRowDeleting = (DatasetBaseCode.BScalculateTypeRowChangeEventHandler) Delegate.Remove(this.bScalculateTypeRowDeleting, value);
                 }
             }
 
@@ -178,9 +178,9 @@ namespace ObviZo.BaseCode
                 // events fire first. A subscriber receives the row already cast to the typed row
                 // class.
                 base.OnRowChanged(e);
-                if (this.ab != null)
+                if (this.bScalculateTypeRowChanged != null)
                 {
-                    this.ab(this, new DatasetBaseCode.BScalculateTypeRowChangeEvent((DatasetBaseCode.BScalculateTypeRow) e.Row, e.Action));
+                    this.bScalculateTypeRowChanged(this, new DatasetBaseCode.BScalculateTypeRowChangeEvent((DatasetBaseCode.BScalculateTypeRow) e.Row, e.Action));
                 }
             }
 
@@ -188,9 +188,9 @@ namespace ObviZo.BaseCode
             protected override void OnRowChanging(DataRowChangeEventArgs e)
             {
                 base.OnRowChanging(e);
-                if (this.aa != null)
+                if (this.bScalculateTypeRowChanging != null)
                 {
-                    this.aa(this, new DatasetBaseCode.BScalculateTypeRowChangeEvent((DatasetBaseCode.BScalculateTypeRow) e.Row, e.Action));
+                    this.bScalculateTypeRowChanging(this, new DatasetBaseCode.BScalculateTypeRowChangeEvent((DatasetBaseCode.BScalculateTypeRow) e.Row, e.Action));
                 }
             }
 
@@ -198,9 +198,9 @@ namespace ObviZo.BaseCode
             protected override void OnRowDeleted(DataRowChangeEventArgs e)
             {
                 base.OnRowDeleted(e);
-                if (this.ad != null)
+                if (this.bScalculateTypeRowDeleted != null)
                 {
-                    this.ad(this, new DatasetBaseCode.BScalculateTypeRowChangeEvent((DatasetBaseCode.BScalculateTypeRow) e.Row, e.Action));
+                    this.bScalculateTypeRowDeleted(this, new DatasetBaseCode.BScalculateTypeRowChangeEvent((DatasetBaseCode.BScalculateTypeRow) e.Row, e.Action));
                 }
             }
 
@@ -208,9 +208,9 @@ namespace ObviZo.BaseCode
             protected override void OnRowDeleting(DataRowChangeEventArgs e)
             {
                 base.OnRowDeleting(e);
-                if (this.ac != null)
+                if (this.bScalculateTypeRowDeleting != null)
                 {
-                    this.ac(this, new DatasetBaseCode.BScalculateTypeRowChangeEvent((DatasetBaseCode.BScalculateTypeRow) e.Row, e.Action));
+                    this.bScalculateTypeRowDeleting(this, new DatasetBaseCode.BScalculateTypeRowChangeEvent((DatasetBaseCode.BScalculateTypeRow) e.Row, e.Action));
                 }
             }
 
