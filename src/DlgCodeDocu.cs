@@ -280,7 +280,7 @@ namespace ObviZo.BaseCode
                 {
                      // A true result means another row already holds this code, so the pending
                      // edit is rolled back.
-                     if (((DataEntityBaseCode)(object)DataEntity).VerifyBaseCodeValue("CodeDocu", "FDocuCode", e.ProposedValue.ToString()))
+                     if (((DataEntityBaseCode)DataEntity).VerifyBaseCodeValue("CodeDocu", "FDocuCode", e.ProposedValue.ToString()))
                     {
                         Prompts.PromptMessage("该代码已存在！");
                         e.Row.CancelEdit();
@@ -292,7 +292,7 @@ namespace ObviZo.BaseCode
                 }
                 if (e.Column.ColumnName == "FDocuName")
                 {
-                     if (((DataEntityBaseCode)(object)DataEntity).VerifyBaseCodeValue("CodeDocu", "FDocuName", e.ProposedValue.ToString()))
+                     if (((DataEntityBaseCode)DataEntity).VerifyBaseCodeValue("CodeDocu", "FDocuName", e.ProposedValue.ToString()))
                     {
                         Prompts.PromptMessage("该名称已存在！");
                         e.Row.CancelEdit();

@@ -404,7 +404,7 @@ namespace ObviZo.BaseCode
 					// The proposed value is checked against FCountryCode in the CodeCountry list.
 					// If it is not found, the row edit is cancelled, the combo box is rebound so
 					// it shows the restored value, and focus goes back to it.
-					if (! ((DataEntityBaseCode)(object)DataEntity).VerifyBaseCodeValue("CodeCountry","FCountryCode",e.ProposedValue.ToString())) {
+					if (! ((DataEntityBaseCode)DataEntity).VerifyBaseCodeValue("CodeCountry","FCountryCode",e.ProposedValue.ToString())) {
 						Prompts.PromptMessage("非法的国别代码！");
 						e.Row.CancelEdit();
 						this.RefreshDataBindings(exComboBoxPortCountry);
