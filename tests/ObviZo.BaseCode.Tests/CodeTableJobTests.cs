@@ -10,7 +10,7 @@ using Xunit;
 namespace ObviZo.BaseCode.Tests
 {
 	/// <summary>
-	/// Jobs 23 to 34, the customs code tables, each through FrmBaseCode as its user runs it: pick the node, the grid
+	/// The other customs code tables, each through FrmBaseCode as its user runs it: pick the node, the grid
 	/// lists the table, New (Modify on a modify-only table) opens the job's dialog, the row is saved and logged,
 	/// and a new row is deleted through the toolbar.
 	/// </summary>
@@ -109,7 +109,7 @@ namespace ObviZo.BaseCode.Tests
 			Assert.Equal(new[] { "非法的国别代码！" }, prompts);
 		}
 
-		/// <summary>Jobs 26 to 30: dialogs with a one-letter code and a name, and no check of their own.</summary>
+		/// <summary>Dialogs with a one-letter code and a name, and no check of their own.</summary>
 		[Theory]
 		[InlineData("CodeTransac", "TransMode", typeof(DlgEditTransac), "新增成交方式（成交方式 = 9）")]
 		[InlineData("CodeLcType", "PayWay", typeof(DlgEditLcType), "新增结汇方式（结汇方式代码 = 9）")]

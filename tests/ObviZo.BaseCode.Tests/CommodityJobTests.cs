@@ -14,7 +14,7 @@ using Xunit;
 namespace ObviZo.BaseCode.Tests
 {
 	/// <summary>
-	/// Jobs 18-20 and 35-37 from FrmBaseCode, as the user runs them: commodity codes, declaration elements, customs
+	/// Commodity and charge tables from FrmBaseCode, as the user runs them: commodity codes, declaration elements, customs
 	/// inspection codes, account book items, charge items and charge bases.
 	/// </summary>
 	public class CommodityJobTests : ProgramTest

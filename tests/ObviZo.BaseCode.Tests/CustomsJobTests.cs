@@ -11,7 +11,7 @@ using Xunit;
 namespace ObviZo.BaseCode.Tests
 {
 	/// <summary>
-	/// Jobs 11 to 17, 21 and 22, customs code tables, each through FrmBaseCode: pick the node, New opens the
+	/// Customs code tables, each through FrmBaseCode: pick the node, New opens the
 	/// table's dialog, one mistake its code checks, save and log, print (or filter), delete and log.
 	/// </summary>
 	public class CustomsJobTests : ProgramTest

@@ -12,7 +12,7 @@ using Xunit;
 namespace ObviZo.BaseCode.Tests
 {
 
-	/// <summary>DataListBaseCode and DataEntityBaseCode (jobs 41 and 43) on the stand-in.</summary>
+	/// <summary>DataListBaseCode and DataEntityBaseCode on the stand-in.</summary>
 	public class DataLayerTests : IClassFixture<DatabaseFixture>
 	{
 		private readonly DataEntityBaseCode entity = new DataEntityBaseCode();

@@ -12,7 +12,7 @@ using Xunit;
 namespace ObviZo.BaseCode.Tests
 {
 	/// <summary>
-	/// The enterprise tables (jobs 2 to 10) as a user works them in FrmBaseCode: pick the node, New or Modify
+	/// The enterprise tables as a user works them in FrmBaseCode: pick the node, New or Modify
 	/// through the toolbar into the table's dialog, one mistake the dialog refuses, Ok, then Delete; print where
 	/// the table has a report.
 	/// </summary>

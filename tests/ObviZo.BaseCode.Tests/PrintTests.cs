@@ -6,7 +6,7 @@ using Xunit;
 
 namespace ObviZo.BaseCode.Tests
 {
-	/// <summary>The toolbar's Print (job 38): a table with a report class opens the preview over its rows; any other opens nothing.</summary>
+	/// <summary>The toolbar's Print: a table with a report class opens the preview over its rows; any other opens nothing.</summary>
 	public class PrintTests : IClassFixture<DatabaseFixture>
 	{
 		public PrintTests()

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace ObviZo.BaseCode.Tests
 {
-	/// <summary>The start as Program does it (jobs 1 and 39): sign-in, connection, FrmBaseCode with its tree and toolbar by the user's rights.</summary>
+	/// <summary>The start as Program does it: sign-in, connection, FrmBaseCode with its tree and toolbar by the user's rights.</summary>
 	public class StartTests : IClassFixture<DatabaseFixture>
 	{
 		private readonly DatabaseFixture database;
