@@ -107,27 +107,22 @@ namespace ObviZo.Framework.BaseCode
 		public void Reload()
 		{
 			DataColumn[] key = dataViewBrowser.Table.PrimaryKey;
-			object[] values = null;
 			TableKeys keys = null;
 			if (key.Length > 0 && Position >= 0)
 			{
 				DataRowView current = dataViewBrowser[Position];
-				values = new object[key.Length];
 				keys = new TableKeys();
 				for (int i = 0; i < key.Length; i++)
-				{
-					values[i] = current[key[i].ColumnName];
-					keys.Add(values[i]);
-				}
+					keys.Add(current[key[i].ColumnName]);
 			}
 			Fill(filterConditions, keys);
-			if (values == null)
+			if (keys == null)
 				return;
 			for (int i = 0; i < dataViewBrowser.Count; i++)
 			{
 				bool same = true;
 				for (int k = 0; k < key.Length && same; k++)
-					same = dataViewBrowser[i][key[k].ColumnName].Equals(values[k]);
+					same = dataViewBrowser[i][key[k].ColumnName].Equals(keys[k]);
 				if (same)
 				{
 					Position = i;
