@@ -2,6 +2,7 @@ using System.Collections;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
+using ObviZo.Framework.Data;
 using ObviZo.Framework.ExControl;
 using ObviZo.Framework.InputBase;
 
@@ -175,17 +176,9 @@ namespace ObviZo.Framework.BaseCode
 				}
 				else
 				{
-					StringBuilder pattern = new StringBuilder();
-					foreach (char c in value)
-						if (c == '*' || c == '%' || c == '[' || c == ']')
-							pattern.Append('[').Append(c).Append(']');
-						else if (c == '\'')
-							pattern.Append("''");
-						else
-							pattern.Append(c);
 					if (column.DataType != typeof(string))
 						name = "Convert(" + name + ", 'System.String')";
-					term = name + " LIKE '%" + pattern + "%'";
+					term = name + " LIKE '%" + SqlHelper.MakeRowFilterLikeText(value) + "%'";
 				}
 				if (filter.Length > 0)
 					filter.Append(" AND ");

@@ -120,7 +120,7 @@ namespace ObviZo.Public.ComplexHelper
 
 		void textFind_TextChanged(object sender, EventArgs e)
 		{
-			string text = textFind.Text.Trim().Replace("'", "''").Replace("[", "[[]").Replace("*", "[*]").Replace("%", "[%]");
+			string text = SqlHelper.MakeRowFilterLikeText(textFind.Text.Trim());
 			view.RowFilter = text.Length == 0 ? "" : "CodeTs like '" + text + "*' or GName like '*" + text + "*'";
 		}
 
